@@ -9,6 +9,7 @@ public class PlayerPanel : MonoBehaviour
     [SerializeField] Button m_SwapEffectButton = null;
 
     PlayerController m_Player = null;
+    int m_PlayerNum = 0;
     public static PlayerPanel Inst { get; private set; }
 
     private void Awake()
@@ -20,6 +21,7 @@ public class PlayerPanel : MonoBehaviour
     {
         // playerNum is zero-based, so 0 shows "P1".
         m_PlayerIndicator.text = "P" + (playerNum+1);
+        m_PlayerNum = playerNum;
         m_Player = player;
         m_SwapEffectCounter.text = "" + player.SwapEffectUses;
         // Button is disabled once no swap uses remain.
@@ -30,6 +32,7 @@ public class PlayerPanel : MonoBehaviour
     {
         // Setup must run first; m_Player is null until then.
         m_Player.UseSwapEffect();
+        Setup(m_PlayerNum, m_Player);
     }
 
     public void Show()
